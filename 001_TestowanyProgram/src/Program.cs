@@ -6,6 +6,25 @@ namespace TestowanyProgram
     {
         static void Main(string[] args)
         {
+            int a, b;
+            if (args.Length != 2 || !int.TryParse(args[0], out a) || !int.TryParse(args[1], out b))
+            {
+                Console.WriteLine("Usage: TestowanyProgram <integer> <integer>");
+                return;
+            }
+
+            TestowanaKlasa k = new TestowanaKlasa();
+            Console.WriteLine($"{a} + {b} = {k.Dodawanie(a, b)}");
+            Console.WriteLine($"{a} - {b} = {k.Odejmowanie(a, b)}");
+            Console.WriteLine($"{a} * {b} = {k.Mnożenie(a, b)}");
+            try
+            {
+                Console.WriteLine($"{a} / {b} = {k.Dzielenie(a, b)}");
+            }
+            catch (DivideByZeroException e)
+            {
+                Console.WriteLine($"{a} / {b}: {e.Message}");
+            }
         }
     }
 

@@ -44,6 +44,32 @@ namespace Testy
         }
 
         [TestMethod]
+        public void TestOdejmowania()
+        {
+            TestowanyProgram.TestowanaKlasa k = new TestowanyProgram.TestowanaKlasa();
+            int a = 6;
+            int b = 3;
+            int expected = 3;
+
+            int actual = k.Odejmowanie(a, b);
+
+            Assert.AreEqual(expected, actual);
+        }
+
+        [TestMethod]
+        public void TestMnożenia()
+        {
+            TestowanyProgram.TestowanaKlasa k = new TestowanyProgram.TestowanaKlasa();
+            int a = 6;
+            int b = 3;
+            int expected = 18;
+
+            int actual = k.Mnożenie(a, b);
+
+            Assert.AreEqual(expected, actual);
+        }
+
+        [TestMethod]
         public void TestDzielenia()
         {
             TestowanyProgram.TestowanaKlasa k = new TestowanyProgram.TestowanaKlasa();
