@@ -28,10 +28,10 @@ namespace Testy
         public void TestDodawania_WiecejDanych()
         {
             TestowanyProgram.TestowanaKlasa k = new TestowanyProgram.TestowanaKlasa();
-            // Each row is {a, b, expected sum}; the loop bound of 3 must match the number of rows.
+            // Each row is {a, b, expected sum}.
             int[][] wartosci = { new int[] { 6, 3, 9}, new int[] { 5, 1, 6}, new int[] { 16, 3, 19 } };
             int a, b, oczekiwany, wynik;
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < wartosci.Length; i++)
             {
                 a = wartosci[i][0];
                 b = wartosci[i][1];
